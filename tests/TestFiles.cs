@@ -85,6 +85,7 @@ namespace ExcelFIlterFromPDF.Tests
         public readonly List<Form> Windows = new List<Form>();
         private readonly Action<Form> answer;
         private readonly Timer timer = new Timer { Interval = 50 };
+        private Exception failure;
 
         public Dialogs(Action<Form> answer = null)
         {
@@ -113,8 +114,20 @@ namespace ExcelFIlterFromPDF.Tests
                 {
                     Windows.Add(form);
                     // Run outside this tick, so that the timer goes on answering the message
-                    // boxes the answer itself opens.
-                    form.BeginInvoke(answer, form);
+                    // boxes the answer itself opens. A failing answer closes its window, so the
+                    // test fails instead of waiting.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            answer(form);
+                        }
+                        catch (Exception e)
+                        {
+                            failure = e;
+                            form.Close();
+                        }
+                    }));
                 }
             }
         }
@@ -129,6 +142,10 @@ namespace ExcelFIlterFromPDF.Tests
         public void Dispose()
         {
             timer.Dispose();
+            if (failure != null)
+            {
+                throw new InvalidOperationException("A window's answer failed", failure);
+            }
         }
     }
 }
