@@ -1,16 +1,23 @@
 using ExcelFIlterFromPDF.Ekate_classes;
 using Spire.Xls;
+using System;
 using System.IO;
 using Xunit;
 
 namespace ExcelFIlterFromPDF.Tests
 {
-    public class ExtractAndFilterTests
+    public class ExtractAndFilterTests : IDisposable
     {
+        private readonly string folder = TestFiles.NewFolder();
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
         [Fact]
         public void ReadsTheIdsWrittenOnEveryPage()
         {
-            string folder = TestFiles.NewFolder();
             string pdf = TestFiles.Pdf(folder, "Имот 12345.12.5 и имот 12345.123.45", null, "Имот 54321.1.1");
 
             string[] ids = new ExtractTextFromPDF(pdf, new RegionsEkate(folder)).GetPropertyIDsFromText(false);
@@ -21,7 +28,6 @@ namespace ExcelFIlterFromPDF.Tests
         [Fact]
         public void BuildsIdsFromDescriptionsWithAKnownLocation()
         {
-            string folder = TestFiles.NewFolder();
             var regionsEkate = new RegionsEkate(folder);
             regionsEkate.Add("Варна", "Долни чифлик", "с.Бяла", "12345");
             string pdf = TestFiles.Pdf(folder,
@@ -40,7 +46,6 @@ namespace ExcelFIlterFromPDF.Tests
         [Fact]
         public void FilterKeepsOnlyTheGivenIdsAndReportsEachMissingIdOnce()
         {
-            string folder = TestFiles.NewFolder();
             var workbook = new Workbook();
             workbook.LoadFromFile(TestFiles.Table(folder, "Имоти", "12345.1.23", "12345.12.5", "11111.2.3"));
             var table = new ManipulateExcelTable(workbook, "Имоти");

@@ -20,6 +20,7 @@ namespace ExcelFIlterFromPDF.Tests
         public void Dispose()
         {
             File.Delete(RegionsEkateFile);
+            Directory.Delete(folder, true);
         }
 
         private static MainForm Open(string pdf = "", string table = "", string sheetName = "", string outputFolder = "", bool fromDescriptions = false)
@@ -78,7 +79,7 @@ namespace ExcelFIlterFromPDF.Tests
 
             Assert.Equal(new[] { StringConstants.ErrorEmptyTextBoxes }, Click(Open(pdf, table, "Имоти", " "), "FilterButton").Messages);
             Assert.Equal(new[] { StringConstants.ErrorNonExistingSheetName }, Click(Open(pdf, table, "Sheet1", folder), "FilterButton").Messages);
-            string emptyPdf = TestFiles.Pdf(TestFiles.NewFolder(), "Няма идентификатори");
+            string emptyPdf = TestFiles.Pdf(Directory.CreateDirectory(Path.Combine(folder, "empty")).FullName, "Няма идентификатори");
             Assert.Equal(new[] { StringConstants.MessageIdsEmpty }, Click(Open(emptyPdf, table, "Имоти", folder), "FilterButton").Messages);
             Assert.False(File.Exists(Path.Combine(folder, "filteredtable.xlsx")));
 
