@@ -48,7 +48,7 @@ namespace Spire.Xls
 
         public AutoFiltersCollection AutoFilters { get; }
 
-        public CellRange Range => new CellRange(sheet.RangeUsed() ?? sheet.Range("A1"));
+        public CellRange Range => new CellRange(sheet.AsRange());
 
         /// <summary>Numbered from 0, from column A to the last column in use.</summary>
         public CellRange[] Columns => Enumerable.Range(1, sheet.LastColumnUsed()?.ColumnNumber() ?? 1)
