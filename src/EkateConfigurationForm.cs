@@ -44,9 +44,8 @@ namespace ExcelFIlterFromPDF
             // test.
             bool ifRegion = Regex.IsMatch(region, "^[А-я ]*$") && region.Length != 0;
             bool ifMuncipality = Regex.IsMatch(muncipality, "^[А-я ]*$") && muncipality.Length != 0;
-            // Only "с." is escaped; "гр." lets any character follow "гр". No length test is needed
-            // here because the prefix and one letter are required.
-            bool ifPlace = Regex.IsMatch(place, "^(?:с\\.|гр.)[А-я]+[А-я ]*$");
+            // No length test is needed here because the prefix and one letter are required.
+            bool ifPlace = Regex.IsMatch(place, "^(?:с\\.|гр\\.)[А-я]+[А-я ]*$");
             bool ifEkate = Regex.IsMatch(ekate, "^[0-9]{5}$");
 
             if (!ifRegion)

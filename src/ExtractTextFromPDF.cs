@@ -42,6 +42,8 @@ namespace ExcelFIlterFromPDF
                 text.AppendLine(GetTextFromPage(pdfPage, new LocationTextExtractionStrategy()));
                 
             }
+            // Closing the document closes its reader too, so the PDF is not left locked.
+            pdfDocument.Close();
 
             return text.ToString();
         }
@@ -118,9 +120,13 @@ namespace ExcelFIlterFromPDF
                 if (ekate != null)
                 {
                     // The six-digit number is split as map 3 plus property 3, with leading zeros
-                    // removed, e.g. EKATE 12345 and "012005" give "12345.12.5". No match gives an
-                    // empty string and Substring throws.
+                    // removed, e.g. EKATE 12345 and "012005" give "12345.12.5". A block without it
+                    // is left out.
                     string fullId = Regex.Match(regexTextMatch, @"(?<=(пл\.No - )|(№ ))[0-9]{6}").ToString();
+                    if (fullId.Length == 0)
+                    {
+                        continue;
+                    }
                     string mapNumber = fullId.Substring(0, 3);
                     string numberInMap = fullId.Substring(3, 3);
 

@@ -47,10 +47,7 @@ namespace ExcelFIlterFromPDF
         /// </summary>
         public const string RegexIsRegionValid = @"^[А-я ]*$";
         public const string RegexIsMunciplaityValid = @"^[А-я ]*$";
-        /// <summary>
-        /// The dot after "гр" is unescaped, so any single character there also matches.
-        /// </summary>
-        public const string RegexIsPopulatedPlaceValid = @"^(?:с\.|гр.)[А-я]+[А-я ]*$";
+        public const string RegexIsPopulatedPlaceValid = @"^(?:с\.|гр\.)[А-я]+[А-я ]*$";
         public const string ErrorRegionNameNotValid = @"""Област"" must contain only letters and white spaces and must not be empty.";
         public const string ErrorMuncipalityNameNotValid = @"""Община"" must contain only letters and white spaces and must not be empty.";
         public const string ErrorPopulatedPlaceNameNotValid = @"""Населено място"" must start with ""с."" or ""гр."", immediatly followed by letters and then letters and white spaces if needed.";

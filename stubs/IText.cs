@@ -2,6 +2,7 @@
 // which NuGet here does not serve. It hands the reading of the PDF on to PdfPig; only the members
 // that src/ExtractTextFromPDF.cs calls are here.
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UglyToad.PdfPig.Content;
 
@@ -9,21 +10,31 @@ namespace iText.Kernel.Pdf
 {
     public class PdfReader
     {
-        internal string FileName { get; }
+        /// <summary>The file stays open, for reading only, until the document is closed.</summary>
+        internal FileStream Stream { get; }
 
         public PdfReader(string filename)
         {
-            FileName = filename;
+            Stream = File.OpenRead(filename);
         }
     }
 
     public class PdfDocument
     {
+        private readonly PdfReader reader;
         private readonly UglyToad.PdfPig.PdfDocument document;
 
         public PdfDocument(PdfReader reader)
         {
-            document = UglyToad.PdfPig.PdfDocument.Open(reader.FileName);
+            this.reader = reader;
+            document = UglyToad.PdfPig.PdfDocument.Open(reader.Stream);
+        }
+
+        /// <summary>Closes the document and its reader's file.</summary>
+        public void Close()
+        {
+            document.Dispose();
+            reader.Stream.Dispose();
         }
 
         public int GetNumberOfPages()

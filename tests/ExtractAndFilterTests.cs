@@ -23,6 +23,8 @@ namespace ExcelFIlterFromPDF.Tests
             string[] ids = new ExtractTextFromPDF(pdf, new RegionsEkate(folder)).GetPropertyIDsFromText(false);
 
             Assert.Equal(new[] { "12345.12.5", "12345.123.45", "54321.1.1" }, ids);
+            // The PDF is closed after reading, so it can be opened for writing again.
+            File.Open(pdf, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]
@@ -34,6 +36,8 @@ namespace ExcelFIlterFromPDF.Tests
                 "Поземлен имот пл.No - 012005",
                 "обл. Варна, общ. Долни чифлик,",
                 "с.Бяла",
+                "Поземлен имот пл.No - 12005",
+                "обл. Варна, общ. Долни чифлик, с.Бяла",
                 "Поземлен имот № 013007",
                 "обл. ВАРНА, общ. Долни чифлик, с.Бяла",
                 "Отпечатано на 01.12.2026");
