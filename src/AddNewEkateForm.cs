@@ -45,7 +45,7 @@ namespace ExcelFIlterFromPDF
         {
             // Rejects anything but exactly five digits, so the Trim below never changes an
             // accepted value.
-            if (!Regex.IsMatch(EkateTextbox.Text, "^[0-9]{5}$"))
+            if (!Regex.IsMatch(EkateTextbox.Text, StringConstants.RegexIsEkateValid))
             {
                 MessageLabel.Text = "The EKATE should be exactly 5 digits!";
                 return;

@@ -42,30 +42,30 @@ namespace ExcelFIlterFromPDF
             // The range А-я covers the Cyrillic letters from А to я; letters outside it, such as Ё
             // and ё, fail the check. The * also matches an empty string, hence the separate length
             // test.
-            bool ifRegion = Regex.IsMatch(region, "^[А-я ]*$") && region.Length != 0;
-            bool ifMuncipality = Regex.IsMatch(muncipality, "^[А-я ]*$") && muncipality.Length != 0;
+            bool ifRegion = Regex.IsMatch(region, StringConstants.RegexIsRegionValid) && region.Length != 0;
+            bool ifMuncipality = Regex.IsMatch(muncipality, StringConstants.RegexIsMunciplaityValid) && muncipality.Length != 0;
             // No length test is needed here because the prefix and one letter are required.
-            bool ifPlace = Regex.IsMatch(place, "^(?:с\\.|гр\\.)[А-я]+[А-я ]*$");
-            bool ifEkate = Regex.IsMatch(ekate, "^[0-9]{5}$");
+            bool ifPlace = Regex.IsMatch(place, StringConstants.RegexIsPopulatedPlaceValid);
+            bool ifEkate = Regex.IsMatch(ekate, StringConstants.RegexIsEkateValid);
 
             if (!ifRegion)
             {
-                MessageBox.Show("\"Област\" must contain only letters and white spaces and must not be empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(StringConstants.ErrorRegionNameNotValid, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (!ifMuncipality)
             {
-                MessageBox.Show("\"Община\" must contain only letters and white spaces and must not be empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(StringConstants.ErrorMuncipalityNameNotValid, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (!ifPlace)
             {
-                MessageBox.Show("\"Населено място\" must start with \"с.\" or \"гр.\", immediatly followed by letters and then letters and white spaces if needed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(StringConstants.ErrorPopulatedPlaceNameNotValid, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (!ifEkate)
             {
-                MessageBox.Show("\"ЕКАТЕ\" must be be 5 digits.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(StringConstants.ErrorEkateNotValid, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Saved on every add so the file stays in step with the grid; the grid is then rebuilt

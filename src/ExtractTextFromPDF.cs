@@ -67,7 +67,7 @@ namespace ExcelFIlterFromPDF
         {
             // The identifier format is EKATE.map.number, e.g. "12345.67.8", with five digits then
             // one to three, then one to three.
-            string[] matchesResult = Regex.Matches(text, @"[0-9]{5}\.[0-9]{1,3}\.[0-9]{1,3}")
+            string[] matchesResult = Regex.Matches(text, StringConstants.RegexIDFormat)
                                           .Cast<Match>()
                                           .Select(m => m.Value)
                                           .ToArray();
@@ -77,7 +77,7 @@ namespace ExcelFIlterFromPDF
         {
             // Splits the text into one block per property, from each "Поземлен" up to the next one
             // or to "Отпечатано"; a block missing both ends is dropped.
-            string[] regexText = Regex.Matches(text, @"Поземлен(.|\n)+?(?=(Поземлен)|(Отпечатано))")
+            string[] regexText = Regex.Matches(text, StringConstants.RegexDescriptionFormat)
                                            .Cast<Match>()
                                            .Select(m => m.Value)
                                            .ToArray();
@@ -87,11 +87,11 @@ namespace ExcelFIlterFromPDF
             {
                 // Line breaks are removed so the place pattern ".*" runs to the end of the block,
                 // and "Помощна" markers are removed so they don't end up in that text.
-                var replacedRegexText = Regex.Replace(regexTextMatch, @"(Помощна [0-9]*)|(\n)|(\r)", "");
+                var replacedRegexText = Regex.Replace(regexTextMatch, StringConstants.RegexCleanRegexDescriptionLocation, "");
 
                 // Relies on three matches in the order region, municipality, place; fewer throw
                 // below. Each Match is cast to Group.
-                string[] locationFromTheDescription = Regex.Matches(replacedRegexText, @"((?<=обл. ).*?(?=,))|((?<=общ. ).*?(?=,))|((?:с\.|гр\.).*)")
+                string[] locationFromTheDescription = Regex.Matches(replacedRegexText, StringConstants.RegexDescriptionLocation)
                                                  .Cast<Group>()
                                                  .Select(x => x.ToString())
                                                  .ToArray();
@@ -122,7 +122,7 @@ namespace ExcelFIlterFromPDF
                     // The six-digit number is split as map 3 plus property 3, with leading zeros
                     // removed, e.g. EKATE 12345 and "012005" give "12345.12.5". A block without it
                     // is left out.
-                    string fullId = Regex.Match(regexTextMatch, @"(?<=(пл\.No - )|(№ ))[0-9]{6}").ToString();
+                    string fullId = Regex.Match(regexTextMatch, StringConstants.RegexIdSixDigitFormarInDescription).ToString();
                     if (fullId.Length == 0)
                     {
                         continue;

@@ -47,7 +47,7 @@ namespace ExcelFIlterFromPDF
             }
             catch (System.Exception)
             {
-                MessageBox.Show("The file filteredTable.xlsx cannot not be saved at the choosen location. \n\n One possible reason is that the file is already opened. Please close it and try again.",
+                MessageBox.Show(StringConstants.ErrorFileSavingFileNotPossible,
                      "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
 
