@@ -58,8 +58,7 @@ namespace ExcelFIlterFromPDF
             }
             else
             {
-                var result = GeneratePropertyIDsFromTextDescription(pdfText);
-                return result;
+                return GeneratePropertyIDsFromTextDescription(pdfText);
             }
         }
 
