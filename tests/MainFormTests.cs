@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ExcelFIlterFromPDF.Tests
 {
-    /// <summary>The jobs as a user runs them from the main window.</summary>
+    /// <summary>What a user does from the main window.</summary>
     public class MainFormTests : IDisposable
     {
         private static readonly string RegionsEkateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RegionsEkate.json");
